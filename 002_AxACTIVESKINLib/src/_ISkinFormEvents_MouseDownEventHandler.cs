@@ -1,0 +1,11 @@
+namespace AxACTIVESKINLib
+{
+    using stdole;
+    using System.Drawing.Design;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Handler for the skinned form's mouse-down event and its event data.
+    /// </summary>
+    public delegate void _ISkinFormEvents_MouseDownEventHandler(object sender, _ISkinFormEvents_MouseDownEvent e);
+}
