@@ -63,6 +63,25 @@ namespace ACTIVESKINLib
         [SpecialName]
         [DispId(-512)]
         public virtual extern void let_Font([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] stdole.IFontDisp ppFont);
+        [DispId(-517)]
+        public virtual extern string Text { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-512)]
+        public virtual extern stdole.IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1)]
+        public virtual extern SkinForm SkinForm { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(2)]
+        public virtual extern SkinObject SkinObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern string Link { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern bool Pressed { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        public virtual extern SkinButtonType ButtonType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern event _ISkinButtonEvents_ClickEventHandler Click;
+        public virtual extern event _ISkinButtonEvents_DownEventHandler Down;
+        public virtual extern event _ISkinButtonEvents_UpEventHandler Up;
     }
 
     /// <summary>
@@ -105,6 +124,20 @@ namespace ACTIVESKINLib
     {
         
         // Methods
+        [DispId(1)]
+        string SkinPath { get; set; }
+        [DispId(2)]
+        string Link { get; set; }
+        [DispId(3)]
+        bool ScanControls { get; set; }
+        [DispId(4)]
+        string RName { get; set; }
+        [DispId(7)]
+        SkinObject SkinObject { get; set; }
+        [DispId(8)]
+        bool AdjustSize { get; set; }
+        [DispId(9)]
+        bool MoveControls { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -120,6 +153,28 @@ namespace ACTIVESKINLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ProcessesTick();
+        [DispId(13)]
+        SkinSource SkinSource { get; set; }
+        [DispId(14)]
+        SkinPerformance Performance { get; set; }
+        [DispId(15)]
+        int AnimationSpeed { get; set; }
+        [DispId(16)]
+        bool AboutSkin { get; set; }
+        [DispId(17)]
+        float ScaleX { get; set; }
+        [DispId(18)]
+        float ScaleY { get; set; }
+        [DispId(19)]
+        bool SkinClientArea { get; set; }
+        [DispId(20)]
+        SkinWorkMode WorkMode { get; set; }
+        [DispId(21)]
+        bool ShowHints { get; set; }
+        [DispId(22)]
+        bool NCActivateAware { get; set; }
+        [DispId(23)]
+        bool FullDragEmulation { get; set; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -129,6 +184,10 @@ namespace ACTIVESKINLib
     {
         
         // Methods
+        [DispId(-517)]
+        string Text { get; set; }
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(-512)]
@@ -136,6 +195,10 @@ namespace ACTIVESKINLib
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool ApplySkin([In] [MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+        [DispId(4)]
+        string Link { get; set; }
+        [DispId(5)]
+        SkinObject SkinObject { get; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -284,13 +347,27 @@ namespace ACTIVESKINLib
     {
         
         // Methods
+        [DispId(-517)]
+        string Text { get; set; }
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
         [DispId(-512)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void let_Font([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] stdole.IFontDisp ppFont);
+        [DispId(1)]
+        string Link { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(3)]
         bool ApplySkin([In] [MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+        [DispId(4)]
+        SkinTextAlign TextAlign { get; set; }
+        [DispId(5)]
+        SkinDefPanelType DefaultPanel { get; set; }
+        [DispId(6)]
+        SkinObject SkinObject { get; }
+        [DispId(7)]
+        bool AdjustSize { get; set; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -318,6 +395,22 @@ namespace ACTIVESKINLib
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool ApplySkin([In] [MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+        [DispId(4)]
+        string Link { get; set; }
+        [DispId(5)]
+        int Min { get; set; }
+        [DispId(6)]
+        int Max { get; set; }
+        [DispId(7)]
+        int SmallChange { get; set; }
+        [DispId(8)]
+        int LargeChange { get; set; }
+        [DispId(9)]
+        int Value { get; set; }
+        [DispId(10)]
+        SkinScrollType ScrollType { get; set; }
+        [DispId(11)]
+        SkinObject SkinObject { get; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

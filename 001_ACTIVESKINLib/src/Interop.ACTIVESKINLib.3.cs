@@ -36,6 +36,54 @@ namespace ACTIVESKINLib {
 		[DispId(12)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public extern virtual void ProcessesTick();
+		[DispId(1)]
+		public extern virtual string SkinPath { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(2)]
+		public extern virtual string Link { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(3)]
+		public extern virtual bool ScanControls { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(4)]
+		public extern virtual string RName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(7)]
+		public extern virtual SkinObject SkinObject { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(8)]
+		public extern virtual bool AdjustSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(9)]
+		public extern virtual bool MoveControls { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(13)]
+		public extern virtual SkinSource SkinSource { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(14)]
+		public extern virtual SkinPerformance Performance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(15)]
+		public extern virtual int AnimationSpeed { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(16)]
+		public extern virtual bool AboutSkin { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(17)]
+		public extern virtual float ScaleX { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(18)]
+		public extern virtual float ScaleY { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(19)]
+		public extern virtual bool SkinClientArea { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(20)]
+		public extern virtual SkinWorkMode WorkMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(21)]
+		public extern virtual bool ShowHints { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(22)]
+		public extern virtual bool NCActivateAware { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(23)]
+		public extern virtual bool FullDragEmulation { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		public extern virtual event _ISkinFormEvents_OnSkinNotifyEventHandler OnSkinNotify;
+		public extern virtual event _ISkinFormEvents_MouseInEventHandler MouseIn;
+		public extern virtual event _ISkinFormEvents_MouseOutEventHandler MouseOut;
+		public extern virtual event _ISkinFormEvents_MouseHoverEventHandler MouseHover;
+		public extern virtual event _ISkinFormEvents_ClickEventHandler Click;
+		public extern virtual event _ISkinFormEvents_DblClickEventHandler DblClick;
+		public extern virtual event _ISkinFormEvents_CalcSizePosEventHandler CalcSizePos;
+		public extern virtual event _ISkinFormEvents_TickEventHandler Tick;
+		public extern virtual event _ISkinFormEvents_RenderEventHandler Render;
+		public extern virtual event _ISkinFormEvents_MouseDownEventHandler MouseDown;
+		public extern virtual event _ISkinFormEvents_MouseUpEventHandler MouseUp;
+		public extern virtual event _ISkinFormEvents_StateChangedEventHandler StateChanged;
 		#endregion
 	}
 	
@@ -84,6 +132,14 @@ namespace ACTIVESKINLib {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public extern virtual bool ApplySkin([In()][MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+		[DispId(-517)]
+		public extern virtual string Text { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(-512)]
+		public extern virtual stdole.IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(4)]
+		public extern virtual string Link { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(5)]
+		public extern virtual SkinObject SkinObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		#endregion
 	}
 	
@@ -428,6 +484,20 @@ namespace ACTIVESKINLib {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public extern virtual bool ApplySkin([In()][MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+		[DispId(-517)]
+		public extern virtual string Text { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(-512)]
+		public extern virtual stdole.IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(1)]
+		public extern virtual string Link { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(4)]
+		public extern virtual SkinTextAlign TextAlign { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(5)]
+		public extern virtual SkinDefPanelType DefaultPanel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(6)]
+		public extern virtual SkinObject SkinObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(7)]
+		public extern virtual bool AdjustSize { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		#endregion
 	}
 	
@@ -480,6 +550,23 @@ namespace ACTIVESKINLib {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public extern virtual bool ApplySkin([In()][MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+		[DispId(4)]
+		public extern virtual string Link { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(5)]
+		public extern virtual int Min { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(6)]
+		public extern virtual int Max { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(7)]
+		public extern virtual int SmallChange { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(8)]
+		public extern virtual int LargeChange { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(9)]
+		public extern virtual int Value { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(10)]
+		public extern virtual SkinScrollType ScrollType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(11)]
+		public extern virtual SkinObject SkinObject { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		public extern virtual event _ISkinScrollBarEvents_ChangeEventHandler Change;
 		#endregion
 	}
 	

@@ -215,6 +215,10 @@ namespace ACTIVESKINLib {
             }
         }
 
+        event _ISkinButtonEvents_ClickEventHandler _ISkinButtonEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+        event _ISkinButtonEvents_DownEventHandler _ISkinButtonEvents_Event.Down { add { add_Down(value); } remove { remove_Down(value); } }
+        event _ISkinButtonEvents_UpEventHandler _ISkinButtonEvents_Event.Up { add { add_Up(value); } remove { remove_Up(value); } }
+
         public _ISkinButtonEvents_EventProvider(object connectionPointContainer_Renamed) {
             // This cast queries the COM object for IConnectionPointContainer and throws if the
             // object does not support it. No connection point is looked up until the first add.

@@ -99,7 +99,7 @@ namespace ACTIVESKINLib
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         } // End of function Dispose
 
@@ -825,6 +825,20 @@ namespace ACTIVESKINLib
 
 
 
+        // The interface's events go through the add_/remove_ methods above.
+        event _ISkinFormEvents_OnSkinNotifyEventHandler _ISkinFormEvents_Event.OnSkinNotify { add { add_OnSkinNotify(value); } remove { remove_OnSkinNotify(value); } }
+        event _ISkinFormEvents_MouseInEventHandler _ISkinFormEvents_Event.MouseIn { add { add_MouseIn(value); } remove { remove_MouseIn(value); } }
+        event _ISkinFormEvents_MouseOutEventHandler _ISkinFormEvents_Event.MouseOut { add { add_MouseOut(value); } remove { remove_MouseOut(value); } }
+        event _ISkinFormEvents_MouseHoverEventHandler _ISkinFormEvents_Event.MouseHover { add { add_MouseHover(value); } remove { remove_MouseHover(value); } }
+        event _ISkinFormEvents_ClickEventHandler _ISkinFormEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+        event _ISkinFormEvents_DblClickEventHandler _ISkinFormEvents_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event _ISkinFormEvents_CalcSizePosEventHandler _ISkinFormEvents_Event.CalcSizePos { add { add_CalcSizePos(value); } remove { remove_CalcSizePos(value); } }
+        event _ISkinFormEvents_TickEventHandler _ISkinFormEvents_Event.Tick { add { add_Tick(value); } remove { remove_Tick(value); } }
+        event _ISkinFormEvents_RenderEventHandler _ISkinFormEvents_Event.Render { add { add_Render(value); } remove { remove_Render(value); } }
+        event _ISkinFormEvents_MouseDownEventHandler _ISkinFormEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+        event _ISkinFormEvents_MouseUpEventHandler _ISkinFormEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+        event _ISkinFormEvents_StateChangedEventHandler _ISkinFormEvents_Event.StateChanged { add { add_StateChanged(value); } remove { remove_StateChanged(value); } }
+
         public _ISkinFormEvents_EventProvider(object container)
         {
             // The cast throws InvalidCastException when container is not a connection point
@@ -835,7 +849,7 @@ namespace ACTIVESKINLib
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         } // End of function Dispose
 
@@ -927,6 +941,8 @@ namespace ACTIVESKINLib
 
 
 
+        event _ISkinScrollBarEvents_ChangeEventHandler _ISkinScrollBarEvents_Event.Change { add { add_Change(value); } remove { remove_Change(value); } }
+
         /// <summary>
         /// The cast fails when container is not a connection point container. The connection is
         /// made on the first add_Change.
@@ -939,7 +955,7 @@ namespace ACTIVESKINLib
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         } // End of function Dispose
 
@@ -955,6 +971,11 @@ namespace ACTIVESKINLib
     [ComImport]
     public interface ISkinButton
     {
+        [DispId(-517)]
+        string Text { get; set; }
+        [DispId(-512)]
+        IFontDisp Font { get; set; }
+
         /// <summary>
         /// DispId -512 is the standard font property id. let_Font is its put form and takes the
         /// font object itself.
@@ -962,11 +983,25 @@ namespace ACTIVESKINLib
         [DispId(-512)]
         void let_Font([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] IFontDisp ppFont);
 
+        [DispId(1)]
+        SkinForm SkinForm { get; }
+        [DispId(2)]
+        SkinObject SkinObject { get; }
+
         /// <summary>
         /// The bool return is marshaled from a VARIANT_BOOL, the default for COM interfaces.
         /// </summary>
         [DispId(3)]
         bool ApplySkin([In] [MarshalAs(UnmanagedType.Interface)] SkinForm SkinForm);
+
+        [DispId(4)]
+        string Link { get; set; }
+        [DispId(5)]
+        bool Pressed { get; set; }
+        [DispId(6)]
+        bool Enabled { get; set; }
+        [DispId(7)]
+        SkinButtonType ButtonType { get; set; }
 
     } // End of interface ISkinButton
 

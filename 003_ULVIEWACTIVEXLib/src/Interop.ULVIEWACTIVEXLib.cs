@@ -182,7 +182,7 @@ namespace ULVIEWACTIVEXLib {
         /// Removes event subscriptions for the object.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // The cleanup has just run, so the finalizer is not run again.
             System.GC.SuppressFinalize(this);
         }
