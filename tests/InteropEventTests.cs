@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using ACTIVESKINLib;
 using Stubs;
 using ULVIEWACTIVEXLib;
@@ -10,14 +8,7 @@ using Xunit;
 
 public class InteropEventTests
 {
-    // A skin object to pass along with an event: only its identity is looked at.
-    private class SkinObjectProxy : RealProxy
-    {
-        public SkinObjectProxy() : base(typeof(SkinObject)) { }
-        public override IMessage Invoke(IMessage msg) { throw new NotSupportedException(); }
-    }
-
-    private static readonly SkinObject skinObject = (SkinObject)new SkinObjectProxy().GetTransparentProxy();
+    private static readonly SkinObject skinObject = TestSkinObject.Instance;
 
     [Fact]
     public void SkinFormEventsReachTheirHandlersWithTheServersArguments()
