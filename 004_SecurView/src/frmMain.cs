@@ -6,7 +6,7 @@ namespace SecurView
     /// The main window, placed where My.Settings.t says. The camera views, schedules and log-in
     /// of the full program are not part of this assembly.
     /// </summary>
-    public partial class frmMain : Form
+    public class frmMain : Form
     {
         public frmMain()
         {
