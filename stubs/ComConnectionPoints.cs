@@ -14,7 +14,7 @@ namespace Stubs
         public const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
         private readonly Type sourceInterface;
-        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        private readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
         private int lastCookie;
 
         public ComConnectionPoints(Type sourceInterface)
