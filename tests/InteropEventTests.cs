@@ -136,4 +136,47 @@ public class InteropEventTests
 
         Assert.Equal(new[] { "motion", "camera", "motion" }, got);
     }
+
+    [Fact]
+    public void DisposingAProviderUnadvisesEveryHandler()
+    {
+        var form = new ComConnectionPoints(typeof(_ISkinFormEvents));
+        var button = new ComConnectionPoints(typeof(_ISkinButtonEvents));
+        var scrollBar = new ComConnectionPoints(typeof(_ISkinScrollBarEvents));
+        var view = new ComConnectionPoints(typeof(_IULVEvents));
+        var got = new List<string>();
+        var formEvents = ComEvents.Of<_ISkinFormEvents_Event>(form);
+        formEvents.Click += o => got.Add("click");
+        formEvents.Tick += o => got.Add("tick");
+        var buttonEvents = ComEvents.Of<_ISkinButtonEvents_Event>(button);
+        buttonEvents.Down += () => got.Add("down");
+        buttonEvents.Up += () => got.Add("up");
+        var scrollBarEvents = ComEvents.Of<_ISkinScrollBarEvents_Event>(scrollBar);
+        scrollBarEvents.Change += () => got.Add("change");
+        var viewEvents = ComEvents.Of<_IULVEvents_Event>(view);
+        viewEvents.MotionDetectEvent += () => got.Add("motion");
+        viewEvents.CameraEvent += () => got.Add("camera");
+
+        foreach (var events in new object[] { formEvents, buttonEvents, scrollBarEvents, viewEvents })
+        {
+            ((IDisposable)events).Dispose();
+        }
+        form.Raise("Click", skinObject);
+        form.Raise("Tick", skinObject);
+        button.Raise("Down");
+        button.Raise("Up");
+        scrollBar.Raise("Change");
+        view.Raise("MotionDetectEvent");
+        view.Raise("CameraEvent");
+
+        Assert.Empty(got);
+        // The stand-in gives cookies 1, 2, … in the order of the adds; none is still advised.
+        foreach (var (connectionPoints, added) in new[] { (form, 2), (button, 2), (scrollBar, 1), (view, 2) })
+        {
+            for (int cookie = 1; cookie <= added; cookie++)
+            {
+                Assert.Throws<COMException>(() => connectionPoints.Unadvise(cookie));
+            }
+        }
+    }
 }

@@ -225,6 +225,28 @@ namespace ACTIVESKINLib {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
         }
 
+        ~_ISkinButtonEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Every handler still added is unadvised and the connection point released; the
+                // fields end null, as after the last remove, so a later add calls Init again.
+                if (this.m_ConnectionPoint != null) {
+                    foreach (_ISkinButtonEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+                // The collector's thread also runs this, and an exception there ends the program.
+            }
+            finally {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             // MethodInfo.Invoke dispatches Finalize virtually, so any finalizer this type declares
             // runs here. SuppressFinalize then stops the collector from running it a second time.

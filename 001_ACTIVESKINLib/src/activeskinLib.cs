@@ -847,6 +847,38 @@ namespace ACTIVESKINLib
         } // End of constructor
 
 
+        ~_ISkinFormEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    // Every handler still added is unadvised and the connection point released,
+                    // so the fields end as the last remove leaves them and a later add runs Init
+                    // again.
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_ISkinFormEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                    // This also runs on the collector's thread, where an exception would end the
+                    // program.
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        } // End of finalizer
+
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -951,6 +983,36 @@ namespace ACTIVESKINLib
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         } // End of constructor
+
+
+        ~_ISkinScrollBarEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    // As in the form provider, every Change helper still added is unadvised.
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_ISkinScrollBarEvents_SinkHelper tmp in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                    // This also runs on the collector's thread, where an exception would end the
+                    // program.
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        } // End of finalizer
 
 
         public void Dispose()

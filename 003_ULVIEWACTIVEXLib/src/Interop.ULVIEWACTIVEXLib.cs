@@ -179,6 +179,30 @@ namespace ULVIEWACTIVEXLib {
         }
         
         /// <summary>
+        /// Unadvises every sink helper and releases the connection point.
+        /// </summary>
+        ~_IULVEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_IULVEvents_SinkHelper SinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+                // This also runs on the collector's thread, where an exception ends the program.
+            }
+            finally {
+                // As after the last remove, so a later add calls Init again.
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
         /// Removes event subscriptions for the object.
         /// </summary>
         public void Dispose() {
