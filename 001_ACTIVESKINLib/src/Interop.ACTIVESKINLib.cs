@@ -450,11 +450,11 @@ namespace ACTIVESKINLib {
         }
 
         /// <summary>
-        /// The old and new states are passed through unchanged, in the order oldState, newState.
+        /// The new and previous states are passed through unchanged, in the order state, prevState.
         /// </summary>
-        public void StateChanged(SkinObject skObj, int oldState, int newState) {
+        public void StateChanged(SkinObject skObj, int state, int prevState) {
             if (m_StateChangedDelegate != null) {
-                m_StateChangedDelegate.Invoke(skObj, oldState, newState);
+                m_StateChangedDelegate.Invoke(skObj, state, prevState);
                 return;
             }
         }

@@ -28,7 +28,7 @@ namespace SecurView
         public string Password;
         public string Location;
         /// <summary>
-        /// Held as a 32-bit int, the same type FindWindow above returns for a window handle.
+        /// Held as a 32-bit int, the same type modAPI.FindWindow returns for a window handle.
         /// </summary>
         public int PrevViewhWnd;
         public int PrevViewWidth;
