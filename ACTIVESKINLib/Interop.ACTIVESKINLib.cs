@@ -219,10 +219,10 @@ namespace ACTIVESKINLib {
         event _ISkinButtonEvents_DownEventHandler _ISkinButtonEvents_Event.Down { add { add_Down(value); } remove { remove_Down(value); } }
         event _ISkinButtonEvents_UpEventHandler _ISkinButtonEvents_Event.Up { add { add_Up(value); } remove { remove_Up(value); } }
 
-        public _ISkinButtonEvents_EventProvider(object connectionPointContainer_Renamed) {
+        public _ISkinButtonEvents_EventProvider(object container) {
             // This cast queries the COM object for IConnectionPointContainer and throws if the
             // object does not support it. No connection point is looked up until the first add.
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
         }
 
         ~_ISkinButtonEvents_EventProvider() {
@@ -279,8 +279,8 @@ namespace ACTIVESKINLib {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public _ISkinPanelEvents_EventProvider(object connectionPointContainer_Renamed) {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
+        public _ISkinPanelEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
         }
 
         public void Dispose() {
@@ -310,8 +310,8 @@ namespace ACTIVESKINLib {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public _ISkinObjectDispEvents_EventProvider(object connectionPointContainer_Renamed) {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
+        public _ISkinObjectDispEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
         }
 
         public void Dispose() {
@@ -341,8 +341,8 @@ namespace ACTIVESKINLib {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public _ISkinLabelEvents_EventProvider(object connectionPointContainer_Renamed) {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
+        public _ISkinLabelEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
         }
 
         public void Dispose() {
@@ -369,9 +369,9 @@ namespace ACTIVESKINLib {
         public _ISkinFormEvents_MouseUpEventHandler m_MouseUpDelegate;
         public _ISkinFormEvents_StateChangedEventHandler m_StateChangedDelegate;
         public int m_dwCookie;
-        public void OnSkinNotify(string tag, string param) {
+        public void OnSkinNotify(string skinClass, string skinEvent) {
             if (m_OnSkinNotifyDelegate != null) {
-                m_OnSkinNotifyDelegate.Invoke(tag, param);
+                m_OnSkinNotifyDelegate.Invoke(skinClass, skinEvent);
                 return;
             }
         }

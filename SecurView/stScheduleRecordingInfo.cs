@@ -14,6 +14,6 @@ namespace SecurView
         public int Type;
         public int Index;
         public int DayOfWeek;
-        public int IndexoOfDay;
+        public int IndexOfDay;
     }
 }
