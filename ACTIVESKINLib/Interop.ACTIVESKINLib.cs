@@ -59,7 +59,7 @@ namespace ACTIVESKINLib {
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
             // Both fields are assigned only after FindConnectionPoint returns. If that call
             // throws, the provider stays uninitialised and the next add tries again.
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -275,7 +275,7 @@ namespace ACTIVESKINLib {
             // sink implements.
             Guid tmpGuid = new Guid(new byte[] { 72, 141, 250, 83, 221, 44, 211, 17, 157, 208, 211, 205, 64, 120, 152, 42 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -306,7 +306,7 @@ namespace ACTIVESKINLib {
             // object sink implements.
             Guid tmpGuid = new Guid(new byte[] { 163, 155, 252, 108, 135, 254, 210, 17, 157, 207, 237, 41, 250, 254, 55, 29 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -337,7 +337,7 @@ namespace ACTIVESKINLib {
             // sink implements.
             Guid tmpGuid = new Guid(new byte[] { 75, 141, 250, 83, 221, 44, 211, 17, 157, 208, 211, 205, 64, 120, 152, 42 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

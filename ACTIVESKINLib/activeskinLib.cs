@@ -83,7 +83,7 @@ namespace ACTIVESKINLib
             // Identifies the outgoing source event interface whose connection point is requested.
             System.Guid tmp = new Guid(new byte[] { 0x88, 0xB7, 0xDE, 0x37, 0x9B, 0x2D, 0xD3, 0x11, 0x9D, 0xD0, 0xC4, 0x23, 0xE6, 0x54, 0x2E, 0x10 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // End of function Init
 
@@ -134,7 +134,7 @@ namespace ACTIVESKINLib
             // The ComTypes declaration returns void, so a failing HRESULT from FindConnectionPoint
             // arrives as an exception and m_ConnectionPoint stays null.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Init runs only while the connection point is null, so each fresh connection starts
             // with an empty helper list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -208,7 +208,7 @@ namespace ACTIVESKINLib
                             // connection point.
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -272,7 +272,7 @@ namespace ACTIVESKINLib
                             // point survives while any other handler is still subscribed.
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -326,7 +326,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -380,7 +380,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -434,7 +434,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -488,7 +488,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -542,7 +542,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -596,7 +596,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -650,7 +650,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -704,7 +704,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -758,7 +758,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -812,7 +812,7 @@ namespace ACTIVESKINLib
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -862,7 +862,7 @@ namespace ACTIVESKINLib
                         {
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                         }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }
                 }
                 catch (Exception)
@@ -914,7 +914,7 @@ namespace ACTIVESKINLib
             // requested.
             System.Guid tmp = new Guid(new byte[] { 0x4E, 0x8D, 0xFA, 0x53, 0xDD, 0x2C, 0xD3, 0x11, 0x9D, 0xD0, 0xD3, 0xCD, 0x40, 0x78, 0x98, 0x2A });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // End of function Init
 
@@ -960,7 +960,7 @@ namespace ACTIVESKINLib
                             // the last Change helper just left.
                             if (cnt == 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -998,7 +998,7 @@ namespace ACTIVESKINLib
                         {
                             m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                         }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint)m_ConnectionPoint);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }
                 }
                 catch (Exception)

@@ -459,10 +459,7 @@ namespace AxACTIVESKINLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBasePath" , AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result is cast to string. Any other return type from the control would throw
-            // InvalidCastException here.
-            string retVal = (string)(ocx.GetBasePath());
-            return retVal;
+            return ocx.GetBasePath();
         }
 
         public virtual void PutBasePath(string newPath) 

@@ -57,8 +57,7 @@ namespace AxACTIVESKINLib
             {
                 throw new AxHost.InvalidActiveXStateException("ApplySkin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.ApplySkin(skinForm);
-            return flag;
+            return this.ocx.ApplySkin(skinForm);
         }
 
         /// <summary>

@@ -137,8 +137,7 @@ namespace AxACTIVESKINLib
                 throw new InvalidActiveXStateException("ApplySkin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = this.ocx.ApplySkin(skinForm);
-            return returnValue;
+            return this.ocx.ApplySkin(skinForm);
         }
 
         /// <summary>
@@ -397,8 +396,7 @@ namespace AxACTIVESKINLib
                 throw new InvalidActiveXStateException("ApplySkin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool returnValue = this.ocx.ApplySkin(skinForm);
-            return returnValue;
+            return this.ocx.ApplySkin(skinForm);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace ULVIEWACTIVEXLib {
             // The GUID names the event interface whose connection point is looked up;
             // FindConnectionPoint fails if the container does not expose that interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref iidConnection, out ConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(ConnectionPoint));
+            m_ConnectionPoint = ConnectionPoint;
             // A fresh list goes with each new connection point, so cookies from a released
             // connection never mix with new ones.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -63,12 +63,12 @@ namespace ULVIEWACTIVEXLib {
                     int cookie = 0;
                     // Each handler gets its own sink and cookie, so adding the same delegate twice
                     // makes two subscriptions, and each remove drops only one.
-                    m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
+                    m_ConnectionPoint.Advise(SinkHelper, out cookie);
                     // The cookie is kept because Unadvise needs it to disconnect exactly this
                     // sink.
                     SinkHelper.m_dwCookie = cookie;
                     SinkHelper.m_MotionDetectEventDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(SinkHelper)));
+                    m_aEventSinkHelpers.Add(SinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -130,10 +130,10 @@ namespace ULVIEWACTIVEXLib {
                     }
                     _IULVEvents_SinkHelper SinkHelper = new _IULVEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
+                    m_ConnectionPoint.Advise(SinkHelper, out cookie);
                     SinkHelper.m_dwCookie = cookie;
                     SinkHelper.m_CameraEventDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(SinkHelper)));
+                    m_aEventSinkHelpers.Add(SinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
