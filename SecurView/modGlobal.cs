@@ -9,34 +9,28 @@ namespace SecurView
 	{
 		public static stSysInfo SysInfo;
 
-		/// <summary>
-		/// Camera arrays are sized by hand to MAX_NUMBER_OF_CAMERAS; change them together.
-		/// </summary>
-		public static PictureBox[] CamBg = new PictureBox[16];
+		public static PictureBox[] CamBg = new PictureBox[modConst.MAX_NUMBER_OF_CAMERAS];
 
-		public static stCamInfo[] CamInfo = new stCamInfo[16];
+		public static stCamInfo[] CamInfo = new stCamInfo[modConst.MAX_NUMBER_OF_CAMERAS];
 
 		public static stCamInfo TmpCamInfo;
 
-		public static object[] m_iCamNo = new object[16];
+		public static object[] m_iCamNo = new object[modConst.MAX_NUMBER_OF_CAMERAS];
 
-		/// <summary>
-		/// Sized 80 = 16 cameras × 5 dates, so it must track both limits.
-		/// </summary>
-		public static DateTime[] m_dStartDate = new DateTime[80];
+		public static DateTime[] m_dStartDate = new DateTime[modConst.MAX_NUMBER_OF_CAMERAS * modConst.MAX_NUMBER_OF_DATES];
 
-		public static DateTime[] m_dStopDate = new DateTime[80];
+		public static DateTime[] m_dStopDate = new DateTime[modConst.MAX_NUMBER_OF_CAMERAS * modConst.MAX_NUMBER_OF_DATES];
 
-		public static int[] m_iTotalDatesSch = new int[16];
+		public static int[] m_iTotalDatesSch = new int[modConst.MAX_NUMBER_OF_CAMERAS];
 
 		public static bool[] m_bDaysSch = new bool[5376];
 
 		/// <summary>
 		/// One flag per half-hour slot: 48 slots cover a full day.
 		/// </summary>
-		public static bool[] m_bTmpDays = new bool[48];
+		public static bool[] m_bTmpDays = new bool[modConst.MAX_NUMBER_OF_DAYS];
 
-		public static stScheduleRecordingInfo[] ScheduleInfo = new stScheduleRecordingInfo[16];
+		public static stScheduleRecordingInfo[] ScheduleInfo = new stScheduleRecordingInfo[modConst.MAX_NUMBER_OF_CAMERAS];
 
 		public static string[] m_sStatusString = new string[8];
 
